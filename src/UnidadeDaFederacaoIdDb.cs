@@ -1,0 +1,8 @@
+namespace Constants
+{
+    public static class UnidadeDaFederacaoIdDb
+    {
+        public const string Sigla = "Sigla";
+        public const string Nome = "Nome";
+    }
+}
